@@ -34,7 +34,8 @@ public static class Player
         Scene("Splash", () => new GameObject("Splash").AddComponent<Splash>());
         Scene("MainPage", () =>
         {
-            Themed(Camera().gameObject.AddComponent<ThemeUpdate>());
+            Camera cam = Camera();
+            Themed(cam.gameObject.AddComponent<ThemeUpdate>(), cam);
             new GameObject("Circle").AddComponent<Rotation>();
             Button("Play", 0, -0.3f, button => button.AddComponent<Menu>().Play_Click);
             Button("Theme", 0, -0.5f, button => button.AddComponent<Menu>().Theme_Click);
@@ -42,8 +43,7 @@ public static class Player
         });
         Scene("Theme", () =>
         {
-            Camera();
-            Theme theme = Themed(new GameObject("Theme").AddComponent<Theme>());
+            Theme theme = Themed(new GameObject("Theme").AddComponent<Theme>(), Camera());
             Action[] clicks = { theme.Theme1_Click, theme.Theme2_Click, theme.Theme3_Click, theme.Theme4_Click, theme.Theme5_Click };
             for (int i = 0; i < clicks.Length; i++)
             {
@@ -58,7 +58,8 @@ public static class Player
         });
         Scene("GamePlay", () =>
         {
-            Themed(Camera().gameObject.AddComponent<ThemeUpdate>());
+            Camera cam = Camera();
+            Themed(cam.gameObject.AddComponent<ThemeUpdate>(), cam);
             GamePlay game = new GameObject("Background").AddComponent<GamePlay>();
             game.Circle = Enumerable.Range(0, 12).Select(i => Prefab(new GameObject("Circle" + i).AddComponent<Rotation>().gameObject)).ToArray();
             GameObject pin = new GameObject("Pin");
@@ -134,9 +135,9 @@ public static class Player
     }
 
     /// <summary>Sets the inspector fields that Theme and ThemeUpdate share: cam and the six colours.</summary>
-    static T Themed<T>(T component) where T : Component
+    static T Themed<T>(T component, Camera cam) where T : Component
     {
-        typeof(T).GetField("cam").SetValue(component, Host.Objects.Select(o => o.GetComponent<Camera>()).First(cam => cam != null));
+        typeof(T).GetField("cam").SetValue(component, cam);
         for (int i = 0; i < Colours.Length; i++)
             typeof(T).GetField(ColourFields[i]).SetValue(component, Colours[i]);
         return component;
@@ -170,7 +171,7 @@ public static class Player
     /// <summary>The screen as text: the scene, the camera colour, and each active object with its position, z angle and text.</summary>
     static void Show()
     {
-        Camera cam = Host.Objects.Select(o => o.GetComponent<Camera>()).FirstOrDefault(c => c != null);
+        Camera cam = GameObject.Find("Main Camera")?.GetComponent<Camera>();
         Console.WriteLine(SceneManager.GetActiveScene().name + (cam == null ? "" : string.Format(CultureInfo.InvariantCulture,
             ", camera RGB({0:0.00}, {1:0.00}, {2:0.00})", cam.backgroundColor.r, cam.backgroundColor.g, cam.backgroundColor.b)));
         foreach (GameObject o in Host.Objects.Where(o => o.activeInHierarchy))
