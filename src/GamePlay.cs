@@ -928,7 +928,7 @@ public class GamePlay : MonoBehaviour
         else if (level == 90)
         {
             circleNo = 6;
-            NoOfPinCircle = 5;
+            NoOfPinCircle = 25;
             rotationSpeed = 0.5f;
         }
         else if (level == 91)
@@ -2546,7 +2546,7 @@ public class GamePlay : MonoBehaviour
         {
             circleNo = 11;
             NoOfPinCircle = 15;
-            rotationSpeed = 0.7f;
+            rotationSpeed = 0.8f;
         }
         else if (level == 358)
         {
@@ -3947,7 +3947,7 @@ public class GamePlay : MonoBehaviour
         else if (level == 590)
         {
             circleNo = 6;
-            NoOfPinCircle = 5;
+            NoOfPinCircle = 25;
             rotationSpeed = 1f;
         }
         else if (level == 591)
@@ -4381,7 +4381,7 @@ public class GamePlay : MonoBehaviour
         {
             circleNo = 9;
             NoOfPinCircle = 12;
-            rotationSpeed = 1.2f;
+            rotationSpeed = 1.1f;
         }
         else if (level == 663)
         {
