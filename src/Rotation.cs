@@ -70,10 +70,10 @@ public class Rotation : MonoBehaviour
 										rotate += gamePlay.rotationSpeed;
 										if (rotate >= gamePlay.rotationLimit) {
 												mode = 1;
-												// Example for mode 2 with a limit of 360 and speed
-												// 1: rotate climbs to 360, the limit drops to 0, it
-												// swings back to 0, the limit rises to 180, so each
-												// cycle nets +180 degrees.
+												// Example for mode 2, whose limit starts at 180:
+												// rotate climbs to 180, the limit drops to -180, it
+												// swings back to -180, the limit rises to 0, so each
+												// cycle nets -180 degrees.
 												gamePlay.rotationLimit -= 360;
 										}
 								}
